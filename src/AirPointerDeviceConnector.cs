@@ -106,7 +106,9 @@ namespace AirPointer
             onStatusReport = AP_OnStatusReport;
             onBufferReport = AP_OnBufferReport;
 
-            // Every connector starts its own wake-up thread, and the loop never exits.
+            // Every connector starts its own wake-up thread, and the loop never exits; as a
+            // background thread it ends with the program.
+            wakeupThread.IsBackground = true;
             wakeupThread.Start();
         }
 

@@ -27,8 +27,8 @@ namespace AirPointer
         /// above CUSTOMER_CURSOR_IMG: static fields initialise in text order, and a null here would
         /// drop the folder from the image path.
         /// </summary>
-        public static readonly String CUSTOMER_CURSOR_DIR = CurrentConfig.Instance().GetAndCreateConfigFolder() + "\\user";
-        public static readonly String CUSTOMER_CURSOR_IMG = CUSTOMER_CURSOR_DIR + "\\{1}\\data.{0}";
+        public static readonly String CUSTOMER_CURSOR_DIR = System.IO.Path.Combine(CurrentConfig.Instance().GetAndCreateConfigFolder(), "user");
+        public static readonly String CUSTOMER_CURSOR_IMG = System.IO.Path.Combine(CUSTOMER_CURSOR_DIR, "{1}", "data.{0}");
 
         /// <summary>
         /// MAX_SIZE equals POINTER_BASE_SIZE + POINTER_MULTIPLER × MAX_SIZE_MULTIPLER (28 + 2 × 71
@@ -105,6 +105,12 @@ namespace AirPointer
         public enum Stamp_Size { Small = 35, Medium = 71, Big = 111 }
         public enum Custom_Function { None = 0, Black_Screen = 1, Slide_Show_Play = 2, Stamp = 3, Undo_Stamp = 4 }
         public enum Stamp_Color { Red = 1, Green = 2, Blue = 3, Black = 4, White = 0 }
+        public const string MODEL_PR1 = "PR1", MODEL_PR3 = "PR3", MODEL_PR7 = "PR7";
+        public const int BUTTON_CUSTOM_NONE = (int)Custom_Function.None, BUTTON_CUSTOM_SCREEN_BLACK = (int)Custom_Function.Black_Screen,
+            BUTTON_CUSTOM_SLIDESHOW = (int)Custom_Function.Slide_Show_Play, BUTTON_CUSTOM_STAMP = (int)Custom_Function.Stamp, BUTTON_CUSTOM_UNDO_STAMP = (int)Custom_Function.Undo_Stamp;
+        public const int COLOR_WHITE = (int)Stamp_Color.White, COLOR_RED = (int)Stamp_Color.Red, COLOR_GREEN = (int)Stamp_Color.Green,
+            COLOR_BLUE = (int)Stamp_Color.Blue, COLOR_BLACK = (int)Stamp_Color.Black;
+        public const int SIZE_SMALL = (int)Stamp_Size.Small, SIZE_MEDIUM = (int)Stamp_Size.Medium, SIZE_LARGE = (int)Stamp_Size.Big;
         /// <summary>
         /// Entries 0 to 3 are null; callers must skip them.
         /// </summary>

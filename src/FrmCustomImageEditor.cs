@@ -395,7 +395,7 @@ namespace AirPointer
 
 		private void styleButton1_Click(object sender, EventArgs e)
 		{
-			Color selectedColor = CurrentConfig.Instance().SelectedColor;
+			int selectedColor = CurrentConfig.Instance().SelectedColor;
 			int profile = CurrentConfig.Instance().Profile;
 
 			Bitmap resultBitmap = new Bitmap(ELLIP_D, ELLIP_D);
@@ -416,9 +416,9 @@ namespace AirPointer
 				}
 			}
 			// The target folder must exist before the files are saved.
-			if (!Directory.Exists(Constants.CUSTOMER_CURSOR_DIR + "\\" + profile))
+			if (!Directory.Exists(Path.Combine(Constants.CUSTOMER_CURSOR_DIR, profile.ToString())))
 			{
-				Directory.CreateDirectory(Constants.CUSTOMER_CURSOR_DIR + "\\" + profile);
+				Directory.CreateDirectory(Path.Combine(Constants.CUSTOMER_CURSOR_DIR, profile.ToString()));
 			}
 			// Writes one file for each template index 4 to 8 of POINTER_MAP[7], each 300x300 with
 			// the crop scaled into the fixed rectangle. Settings are applied only after all five

@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using AirPointer.Controls;
-using AirPointer.Utilities;
 
 #endregion
 
@@ -2045,7 +2044,7 @@ namespace AirPointer.Panels
             // FrmCustom
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             BackColor = System.Drawing.SystemColors.Control;
             ClientSize = new System.Drawing.Size(630, 600);
             this.Controls.Add(this.panelEditStamp);

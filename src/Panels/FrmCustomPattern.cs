@@ -462,7 +462,7 @@ namespace AirPointer.Panels
             {
                 int profile = CurrentConfig.Instance().Profile;
 
-                Directory.Delete(Constants.CUSTOMER_CURSOR_DIR + "\\" + profile, true);
+                Directory.Delete(Path.Combine(Constants.CUSTOMER_CURSOR_DIR, profile.ToString()), true);
             }catch(Exception){}
 
             UpdateProfilePanels();
