@@ -22,8 +22,6 @@ namespace AirPointer
             ShowInTaskbar = false;
             TopMost = true;
             StartPosition = FormStartPosition.Manual;
-            BackColor = Color.Magenta;
-            TransparencyKey = Color.Magenta;
             ClientSize = new Size(size, size);
         }
 

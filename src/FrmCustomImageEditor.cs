@@ -357,7 +357,6 @@ namespace AirPointer
 		private Bitmap Rotate(Bitmap bmp, float angel)
 		{
 			Bitmap aBitMap = new Bitmap(bmp.Width, bmp.Height);
-			aBitMap.SetResolution(bmp.HorizontalResolution, bmp.VerticalResolution);
 			Graphics aGraphics = Graphics.FromImage(aBitMap);
 			aGraphics.TranslateTransform((float)bmp.Width / 2, (float)bmp.Height / 2);
 			aGraphics.RotateTransform(angel);
@@ -683,7 +682,6 @@ namespace AirPointer
 			this.MinimizeBox = false;
 			this.MinimumSize = new Size(900, 600);
 			this.Name = "FrmCustomImageEditor";
-			this.ShowIcon = false;
 			this.ShowInTaskbar = false;
 			this.StartPosition = FormStartPosition.CenterScreen;
 			this.Load += new EventHandler(this.FrmCustomImageEditor_Load);

@@ -100,10 +100,13 @@ namespace AirPointer.Controls
                 e.Graphics.RotateTransform(-90);
             }
             e.Graphics.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
-            using (SolidBrush brush = new SolidBrush(Enabled ? SliderColor : SystemColors.GrayText))
+            Color color = Enabled ? SliderColor : SystemColors.GrayText;
+            using (SolidBrush brush = new SolidBrush(color))
+            using (Pen outline = new Pen(ControlPaint.Dark(color)))
             {
                 e.Graphics.FillPolygon(brush, track);
                 e.Graphics.FillEllipse(brush, thumb);
+                e.Graphics.DrawEllipse(outline, thumb);
             }
         }
     }
