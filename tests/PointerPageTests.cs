@@ -15,14 +15,6 @@ namespace AirPointer.Tests
             return Ui.Page(0);
         }
 
-        private static CurrentConfig Saved()
-        {
-            using (FileStream stream = File.OpenRead(Path.Combine(Ui.Config.GetAndCreateConfigFolder(), CurrentConfig.CONFIG_FILE)))
-            {
-                return (CurrentConfig)new System.Xml.Serialization.XmlSerializer(typeof(CurrentConfig)).Deserialize(stream);
-            }
-        }
-
         [Fact]
         public void TypeColourAndSizeAreSelectedAndSaved()
         {
@@ -42,7 +34,7 @@ namespace AirPointer.Tests
                 Assert.False(Ui.Field<CursorStyleSelectorItem>(page, "styleSelector01").Selected);
                 Assert.True(colour6.Selected);
                 Assert.Equal(71, slider.Value);
-                CurrentConfig saved = Saved();
+                CurrentConfig saved = Ui.Saved();
                 Assert.Equal(new[] { 0, 3, 6, 71 }, new[] { saved.Profile, saved.Style01, saved.Color01, saved.Sizes01 });
 
                 // The disabled type greys out size and colour.
@@ -75,7 +67,7 @@ namespace AirPointer.Tests
                 Assert.True(Ui.Field<CursorStyleSelectorItem>(page, "styleSelector02").Selected);
                 Assert.True(Ui.Field<CursorColorSelectorItem>(page, "colorSelector05").Selected);
                 Assert.True(Ui.Field<Panel>(page, "gbColorContainer").Enabled);
-                CurrentConfig saved = Saved();
+                CurrentConfig saved = Ui.Saved();
                 Assert.Equal(new[] { 0, 2, 5, 0, 20 }, new[] { saved.Profile, saved.Style01, saved.Color01, saved.Style02, saved.Sizes02 });
 
                 // Each tile shows its profile's cursor: none for the disabled type.

@@ -125,6 +125,17 @@ namespace AirPointer.Tests
             return Application.OpenForms.OfType<T>().LastOrDefault(f => f.Visible);
         }
 
+        /// <summary>
+        /// The settings as the file holds them.
+        /// </summary>
+        public static CurrentConfig Saved()
+        {
+            using (FileStream stream = File.OpenRead(Path.Combine(Config.GetAndCreateConfigFolder(), CurrentConfig.CONFIG_FILE)))
+            {
+                return (CurrentConfig)new System.Xml.Serialization.XmlSerializer(typeof(CurrentConfig)).Deserialize(stream);
+            }
+        }
+
         public static T Field<T>(object owner, string name)
         {
             return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
