@@ -81,7 +81,7 @@ namespace AirPointer.Tests
             Ui.Report(0x13, 0x50, 0x20);
             Ui.Run(() =>
             {
-                Ui.Pump(200);
+                Ui.Pump(5000, () => Ui.Main.DeviceConnector.Device.GetDeviceType() == "PR7");
                 CommonForm page = ShowButtonPage();
                 page.RefreshSetting();
                 Control hint = Ui.Field<Control>(page, "panelMessage");

@@ -93,7 +93,7 @@ namespace AirPointer.Tests
                 Rectangle screen = Screen.FromControl(pointer).Bounds;
                 Assert.Equal(new Point(screen.Width / 2 - 85, screen.Height / 2 - 85), pointer.Location);
                 Assert.False(preview.Enabled);
-                Ui.Pump(1300);
+                Ui.Pump(5000, () => preview.Enabled);
                 Assert.Null(Ui.Form<FrmAirPointer>());
                 Assert.True(preview.Enabled);
 
@@ -102,7 +102,7 @@ namespace AirPointer.Tests
                 Ui.Click(preview);
                 Assert.NotNull(Ui.Form<FrmMagnifier>());
                 Assert.Null(Ui.Form<FrmAirPointer>());
-                Ui.Pump(1300);
+                Ui.Pump(5000, () => preview.Enabled);
                 Assert.Null(Ui.Form<FrmMagnifier>());
             });
         }

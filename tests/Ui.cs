@@ -78,12 +78,13 @@ namespace AirPointer.Tests
         }
 
         /// <summary>
-        /// Lets the message loop work (reports handed to the UI thread, timers) for a while.
+        /// Lets the message loop work (reports handed to the UI thread, timers) for a while, or
+        /// until the condition holds.
         /// </summary>
-        public static void Pump(int milliseconds)
+        public static void Pump(int milliseconds, Func<bool> until = null)
         {
             Stopwatch watch = Stopwatch.StartNew();
-            while (watch.ElapsedMilliseconds < milliseconds)
+            while (watch.ElapsedMilliseconds < milliseconds && (until == null || !until()))
             {
                 Application.DoEvents();
                 Thread.Sleep(5);
