@@ -60,7 +60,6 @@ namespace AirPointer
                 stateChecker.Stop();
                 stateChecker = null;
             }
-            holding = true;
 
             stateChecker = new System.Windows.Forms.Timer { Interval = 500 };
             stateChecker.Tick += StateChecker_Tick;

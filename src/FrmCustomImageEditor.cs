@@ -75,6 +75,11 @@ namespace AirPointer
 				lastBitmap.Dispose();
 				lastBitmap = null;
 			}
+			if (originUnrotatedBitmap != null)
+			{
+				originUnrotatedBitmap.Dispose();
+				originUnrotatedBitmap = null;
+			}
 			base.Close();
 		}
 
@@ -279,6 +284,8 @@ namespace AirPointer
 				// Alpha 100 of 255 keeps the image visible under the shade.
 				Brush brush1 = new SolidBrush( Color.FromArgb(DEFAULT_ZOOM_RATIO, Color.Black));
 				gp.FillPath(brush1, gp1);
+				brush1.Dispose();
+				gp1.Dispose();
 			}
 		}
 
@@ -294,7 +301,7 @@ namespace AirPointer
 				string file = dlg.FileName;
 				if (file == null || !File.Exists(file))
 					return;
-				// Any exception while loading is swallowed without a message.
+				// An exception while loading shows its message.
 				try
 				{
 					Image imgLoaded = Image.FromFile(file);
@@ -323,6 +330,7 @@ namespace AirPointer
 					{
 						graphics.DrawImage(imgLoaded, (boxDimension - imgWidth) / 2, (boxDimension - imgHeight) / 2, imgWidth, imgHeight);
 					}
+					imgLoaded.Dispose();
 					this.originUnrotatedBitmap = new Bitmap(originBitmap);
 					lastBitmap = originBitmap;
 
@@ -336,8 +344,9 @@ namespace AirPointer
 					rotateSlider.Enabled = true;
 					styleButton1.Enabled = true;
 				}
-				catch (Exception)
+				catch (Exception ex)
 				{
+					MessageBox.Show(ex.Message);
 				}
 			}
 			dlg.Dispose();

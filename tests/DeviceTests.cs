@@ -52,7 +52,18 @@ namespace AirPointer.Tests
                 Ui.Click(Ui.Field<StyleButton[]>(Ui.Main, "menu")[0]);
                 Ui.Page(0).RefreshSetting();
             });
-            // Colour button held, moving down by 60 a report: every 100 is one step.
+            // A short click of the colour button opens no popup.
+            Ui.Report(0x12, 0x08, 0x00, 0xC0, 0x03);
+            Ui.Report(0x12, 0x00, 0x00, 0x00, 0x00);
+            Ui.Run(() =>
+            {
+                Ui.Pump(300);
+                Assert.Null(Ui.Form<FrmQuickColor>());
+            });
+            // Colour button held past half a second, then moving down by 60 a report: every 100
+            // is one step.
+            Ui.Report(0x12, 0x08, 0x00, 0xC0, 0x03);
+            Ui.Run(() => Ui.Pump(700));
             for (int i = 0; i < 4; i++) Ui.Report(0x12, 0x08, 0x00, 0xC0, 0x03);
             Ui.Run(() =>
             {

@@ -626,8 +626,9 @@ namespace AirPointer.Panels
                     if (((configs.IsDisplayMsgPR1 == 1) && (model == Constants.MODEL_PR1))
                         || ((configs.IsDisplayMsgPR7 == 1) && (model == Constants.MODEL_PR7)))
                     {
-                        // Opening the panel always starts with the checkbox shown unticked.
+                        // Opening the panel always starts with the checkbox unticked.
                         picCheckboxNeverShow.Image = null;
+                        isNeverShowAgain = false;
                         panelMessage.Visible = true;
                     }
                 }
@@ -635,6 +636,7 @@ namespace AirPointer.Panels
                 {
                     // PR3 has no hint text, so the panel is hidden for it.
                     picCheckboxNeverShow.Image = null;
+                    isNeverShowAgain = false;
                     panelMessage.Visible = false;
                 }
             }

@@ -396,13 +396,14 @@ namespace AirPointer.Panels
         }
 
         /// <summary>
-        /// ShowDialog blocks until the editor is dismissed, then Close follows.
+        /// ShowDialog blocks until the editor is dismissed, then Close and Dispose follow.
         /// </summary>
         private void button4_Click(object sender, EventArgs e)
         {
             FrmCustomImageEditor img = new FrmCustomImageEditor();
             img.ShowDialog();
             img.Close();
+            img.Dispose();
         }
 
         /// <summary>
@@ -452,9 +453,8 @@ namespace AirPointer.Panels
         }
 
         /// <summary>
-        /// Deletes this profile's custom image folder and everything in it. Any exception is
-        /// swallowed, including one for a folder that does not exist, and the panels are refreshed
-        /// anyway.
+        /// Deletes this profile's custom image folder and everything in it. A folder that does not
+        /// exist is no failure; any other shows its message. The panels are refreshed anyway.
         /// </summary>
         private void styleButton1_ButtonClicked(object sender, EventArgs e)
         {
@@ -463,7 +463,8 @@ namespace AirPointer.Panels
                 int profile = CurrentConfig.Instance().Profile;
 
                 Directory.Delete(Path.Combine(Constants.CUSTOMER_CURSOR_DIR, profile.ToString()), true);
-            }catch(Exception){}
+            }catch(DirectoryNotFoundException){}
+            catch(Exception ex){ MessageBox.Show(ex.Message); }
 
             UpdateProfilePanels();
         }
@@ -537,20 +538,29 @@ namespace AirPointer.Panels
         {
             GraphicsPath path = Utils.CreateAllRoundCorners(8, panel2.Width, panel2.Height);
 
-            panel2.CreateGraphics()
-                .DrawPath(new Pen(Color.FromArgb(35, 79, 124)), path);
+            using (Graphics graphics = panel2.CreateGraphics())
+            using (Pen pen = new Pen(Color.FromArgb(35, 79, 124)))
+                graphics.DrawPath(pen, path);
             path.Dispose();
         }
 
         /// <summary>
-        /// Disposes the selector items, and the labels and buttons gathered in the constructor,
-        /// before the base form. Before Load the maps are empty, so those loops do nothing.
+        /// Stops listening to the settings, ends a running preview, and disposes the selector
+        /// items, and the labels and buttons gathered in the constructor, before the base form.
+        /// Before Load the maps are empty, so those loops do nothing.
         /// </summary>
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
             {
                 components.Dispose();
+            }
+            if (disposing)
+            {
+                CurrentConfig.Instance().Changed -= CurrentConfig_Changed;
+                timer.Dispose();
+                frmAirPointer?.Close();
+                frmMagnifier?.Close();
             }
 
             foreach (CursorStyleSelectorItem item in styleSelectorMap)

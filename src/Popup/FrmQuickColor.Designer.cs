@@ -10,6 +10,11 @@ namespace AirPointer.Popup
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                foreach (var image in this.colorIcons) image.Dispose();
+                foreach (var pictureBox in this.pictureBoxes) pictureBox?.Image?.Dispose();
+            }
             base.Dispose(disposing);
         }
 

@@ -254,7 +254,7 @@ namespace AirPointer.Popup
                             + screen.Bounds.Size.Width
                             - this.Width;
 
-            var locationY = (screen.Bounds.Size.Height - this.Height) / 2;
+            var locationY = screen.Bounds.Location.Y + (screen.Bounds.Size.Height - this.Height) / 2;
             this.Location = new Point(locationX, locationY);
 
         }
