@@ -115,11 +115,11 @@ namespace AirPointer
             byte y2 = (byte)((data[3] >> 4) & 0x0F);
             byte y3 = (byte)(((y0 >> 3) & 0x01) == 1 ? 0x0F : 0x00);
 
-            // AP_CMD_SET_VIBINT is 12, so this shift puts the sign nibble at bits 12 to 15.
+            // The sign nibble goes to bits 12 to 15.
             // data[3]=0x01 and data[2]=0x23 give x = 0x123 = 291. data[3]=0x0F and data[2]=0xFF
             // give 0xFFFF = -1.
-            short x = (short)((x3 << AP_CMD_SET_VIBINT) | (x0 << 8) | (x1 << 4) | x2);
-            short y = (short)((y3 << AP_CMD_SET_VIBINT) | (y0 << 8) | (y1 << 4) | y2);
+            short x = (short)((x3 << 12) | (x0 << 8) | (x1 << 4) | x2);
+            short y = (short)((y3 << 12) | (y0 << 8) | (y1 << 4) | y2);
 
             return new Point(x, y);
         }

@@ -31,12 +31,12 @@ namespace AirPointer
         public int Color02 { get; set; } = 4;
         public int Sizes01 { get; set; } = 35;
         public int Sizes02 { get; set; } = 35;
-        public int StampColor01 { get; set; } = (int)Constants.Stamp_Color.Red;
-        public int StampSize01 { get; set; } = (int)Constants.Stamp_Size.Medium;
-        public int StampColor02 { get; set; } = (int)Constants.Stamp_Color.Red;
-        public int StampSize02 { get; set; } = (int)Constants.Stamp_Size.Medium;
-        public int ColorCustomFunction { get; set; } = (int)Constants.Custom_Function.None;
-        public int SizeCustomFunction { get; set; } = (int)Constants.Custom_Function.None;
+        public int StampColor01 { get; set; } = Constants.COLOR_RED;
+        public int StampSize01 { get; set; } = Constants.SIZE_MEDIUM;
+        public int StampColor02 { get; set; } = Constants.COLOR_RED;
+        public int StampSize02 { get; set; } = Constants.SIZE_MEDIUM;
+        public int ColorCustomFunction { get; set; } = Constants.BUTTON_CUSTOM_NONE;
+        public int SizeCustomFunction { get; set; } = Constants.BUTTON_CUSTOM_NONE;
         public int IsDisplayMsgPR1 { get; set; } = 1;
         public int IsDisplayMsgPR7 { get; set; } = 1;
 

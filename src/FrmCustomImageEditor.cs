@@ -282,7 +282,7 @@ namespace AirPointer
 					new Point( pictureBox1.Width - maxR, pictureBox1.Height / 2)});
 
 				// Alpha 100 of 255 keeps the image visible under the shade.
-				Brush brush1 = new SolidBrush( Color.FromArgb(DEFAULT_ZOOM_RATIO, Color.Black));
+				Brush brush1 = new SolidBrush( Color.FromArgb(100, Color.Black));
 				gp.FillPath(brush1, gp1);
 				brush1.Dispose();
 				gp1.Dispose();
@@ -428,12 +428,12 @@ namespace AirPointer
 			{
 				Directory.CreateDirectory(Path.Combine(Constants.CUSTOMER_CURSOR_DIR, profile.ToString()));
 			}
-			// Writes one file for each template index 4 to 8 of POINTER_MAP[7], each 300x300 with
+			// Writes one file for each template index 4 to 8 of the custom style's row, each 300x300 with
 			// the crop scaled into the fixed rectangle. Settings are applied only after all five
 			// are saved.
 			for (int i = 4; i <= 8; i++)
 			{
-				Bitmap canvas = new Bitmap(Constants.POINTER_MAP[7][i], 300, 300);
+				Bitmap canvas = new Bitmap(Constants.POINTER_MAP[Constants.STYLE_INDEX_CUSTOM][i], 300, 300);
 				using (Graphics graphics = Graphics.FromImage(canvas))
 				{
 					graphics.DrawImage(resultBitmap, new RectangleF(41.1428f, 49.7142f, 212.5714f, 212.5714f));

@@ -697,9 +697,9 @@ namespace AirPointer.Panels
         /// </summary>
         private void SelectColorStamp(object sender, EventArgs e)
         {
-            // If the sender matches none of the colour boxes, 0 is stored as the colour after all
-            // highlights were cleared.
-            int tempColor = 0;
+            // If the sender matches none of the colour boxes, White is stored as the colour after
+            // all highlights were cleared.
+            int tempColor = Constants.COLOR_WHITE;
             // Get sender to use it later
             PictureBox img = (PictureBox)sender;
 
@@ -756,7 +756,7 @@ namespace AirPointer.Panels
         private void SelectSizeStamp(object sender, EventArgs e)
         {
             // This initial value is kept only when the sender matches none of the size boxes.
-            int tempSize = 71;
+            int tempSize = Constants.SIZE_MEDIUM;
             // Get sender to use it later
             PictureBox img = (PictureBox)sender;
 

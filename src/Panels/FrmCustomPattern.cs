@@ -481,7 +481,7 @@ namespace AirPointer.Panels
             int style = CurrentConfig.Instance().SelectedStyle;
             int speed = CurrentConfig.Instance().PointerSpeed;
 
-            if (style !=0 )
+            if (style != Constants.STYLE_INDEX_DISABLE)
             {
                 if (style == Constants.STYLE_INDEX_MAGNIFY)
                 {
