@@ -84,16 +84,16 @@ namespace AirPointer
         /// </summary>
         private Thread wakeupThread = new Thread(() =>
         {
-            System.Diagnostics.Stopwatch lastPush = new System.Diagnostics.Stopwatch();
-            lastPush?.Start();
+            System.Diagnostics.Stopwatch lastBroadcast = new System.Diagnostics.Stopwatch();
+            lastBroadcast?.Start();
             while (true)
             {
                 // The stopwatch restarts only when a broadcast is sent, which limits broadcasts to
                 // about one per second.
-                if (isWakeupRequired && lastPush.ElapsedMilliseconds > 1000)
+                if (isWakeupRequired && lastBroadcast.ElapsedMilliseconds > 1000)
                 {
-                    lastPush.Reset();
-                    lastPush.Start();
+                    lastBroadcast.Reset();
+                    lastBroadcast.Start();
                     User32.SendMessage(User32.HWND_BROADCAST, User32.WM_SYSCOMMAND, User32.SC_MONITORPOWER, User32.MONITOR_ON);
                 }
                 Thread.Sleep(10);

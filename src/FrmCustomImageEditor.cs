@@ -32,7 +32,7 @@ namespace AirPointer
 		private bool bIsDragging;
 		private Point lastDraggingPoint;
 		private int boxDimension;
-		private float lastRotateAngel;
+		private float lastRotateAngle;
 
 		private IContainer components;
 		private PictureBox pictureBox1;
@@ -83,14 +83,14 @@ namespace AirPointer
 			base.Close();
 		}
 
-		private void Rotate(float rotateAngel)
+		private void Rotate(float rotateAngle)
 		{
 			if (originBitmap != null)
 			{
 				// Always starts from the unrotated copy, so repeated rotations do not stack or
 				// blur. The result replaces originBitmap and lastBitmap is reset to an unzoomed
 				// copy, so callers must reapply the zoom afterwards.
-				Bitmap origRotated = Rotate(originUnrotatedBitmap, -rotateAngel);
+				Bitmap origRotated = Rotate(originUnrotatedBitmap, -rotateAngle);
 				Bitmap bitMap = new Bitmap(boxDimension, boxDimension);
 				using (Graphics finalGraphics = Graphics.FromImage(bitMap))
 				{
@@ -112,7 +112,7 @@ namespace AirPointer
 				this.originBitmap = origRotated;
 
 				this.lastBitmap = bitMap;
-				lastRotateAngel = rotateAngel;
+				lastRotateAngle = rotateAngle;
 			}
 		}
 
@@ -157,9 +157,9 @@ namespace AirPointer
 
 		private void ZoomSlider_ValueChanged(object sender, EventArgs e)
 		{
-			if (lastRotateAngel != 0)
+			if (lastRotateAngle != 0)
 			{
-				Rotate(lastRotateAngel);
+				Rotate(lastRotateAngle);
 			}
 			int zoomRatio = GetZoomRatio();
 			ZoomImage(zoomRatio);
@@ -195,9 +195,9 @@ namespace AirPointer
 			{
 				return;
 			}
-			if (lastRotateAngel != 0)
+			if (lastRotateAngle != 0)
 			{
-				Rotate(lastRotateAngel);
+				Rotate(lastRotateAngle);
 			}
 
 			zoomSlider.Value += e.Delta > 0 ? 1 : -1;
@@ -360,15 +360,15 @@ namespace AirPointer
 			label2.Text = Translator.GetString("CUSTOMIZED_ROTATE");
 			// The midpoint 40 maps to 100%, matching the initial lastZoomRatio.
 			zoomSlider.Value = zoomSlider.Max / 2;
-			this.lastRotateAngel = rotateSlider.Value * 10;
+			this.lastRotateAngle = rotateSlider.Value * 10;
 		}
 
-		private Bitmap Rotate(Bitmap bmp, float angel)
+		private Bitmap Rotate(Bitmap bmp, float angle)
 		{
 			Bitmap aBitMap = new Bitmap(bmp.Width, bmp.Height);
 			Graphics aGraphics = Graphics.FromImage(aBitMap);
 			aGraphics.TranslateTransform((float)bmp.Width / 2, (float)bmp.Height / 2);
-			aGraphics.RotateTransform(angel);
+			aGraphics.RotateTransform(angle);
 			aGraphics.TranslateTransform(-(float)bmp.Width / 2, -(float)bmp.Height / 2);
 			aGraphics.CompositingQuality = CompositingQuality.HighQuality;
 			aGraphics.InterpolationMode = InterpolationMode.HighQualityBicubic;
@@ -380,7 +380,7 @@ namespace AirPointer
 			return aBitMap;
 		}
 
-		private void verticalSlider1_ValueChanged(object sender, EventArgs e)
+		private void RotateSlider_ValueChanged(object sender, EventArgs e)
 		{
 			if (rotateSlider.Value > rotateSlider.Max)
 			{
@@ -391,8 +391,8 @@ namespace AirPointer
 				rotateSlider.Value = rotateSlider.Min;
 			}
 			// Each slider step is 10 degrees, so -18..18 covers -180..180.
-			float angel = rotateSlider.Value * 10;
-			Rotate(angel);
+			float angle = rotateSlider.Value * 10;
+			Rotate(angle);
 			// Rotate left lastBitmap at 100%, so any other zoom has to be reapplied.
 			if (lastZoomRatio != DEFAULT_ZOOM_RATIO)
 			{
@@ -620,7 +620,7 @@ namespace AirPointer
 			this.rotateSlider.TabIndex = 8;
 			this.rotateSlider.Triangle = false;
 			this.rotateSlider.Value = 0;
-			this.rotateSlider.OnValueChanged += new EventHandler<EventArgs>(this.verticalSlider1_ValueChanged);
+			this.rotateSlider.OnValueChanged += new EventHandler<EventArgs>(this.RotateSlider_ValueChanged);
 			// 
 			// label2
 			// 

@@ -187,14 +187,14 @@ namespace AirPointer.Panels
 
         private void ReloadConfigs()
         {
-            CurrentConfig tmp = CurrentConfig.Instance();
+            CurrentConfig config = CurrentConfig.Instance();
 
-            selectedStyle = tmp.SelectedStyle;
-            selectedSizes = tmp.SelectedSizes;
-            selectedColor = tmp.SelectedColor;
+            selectedStyle = config.SelectedStyle;
+            selectedSizes = config.SelectedSizes;
+            selectedColor = config.SelectedColor;
 
             // 0 selects profile A. Any other value selects profile B.
-            if (tmp.Profile == 0)
+            if (config.Profile == 0)
             {
                 profileSelector1.Selected = true;
                 profileSelector2.Selected = false;
@@ -362,11 +362,11 @@ namespace AirPointer.Panels
         /// </summary>
         private void Apply()
         {
-            CurrentConfig tmp = CurrentConfig.Instance();
-            tmp.SelectedColor = selectedColor;
-            tmp.SelectedSizes = selectedSizes;
-            tmp.SelectedStyle = selectedStyle;
-            tmp.Save();
+            CurrentConfig config = CurrentConfig.Instance();
+            config.SelectedColor = selectedColor;
+            config.SelectedSizes = selectedSizes;
+            config.SelectedStyle = selectedStyle;
+            config.Save();
 
             UpdateSettingsUI();
             UpdateSettingsStateUI();
@@ -398,7 +398,7 @@ namespace AirPointer.Panels
         /// <summary>
         /// ShowDialog blocks until the editor is dismissed, then Close and Dispose follow.
         /// </summary>
-        private void button4_Click(object sender, EventArgs e)
+        private void label4_Click(object sender, EventArgs e)
         {
             FrmCustomImageEditor img = new FrmCustomImageEditor();
             img.ShowDialog();
@@ -415,10 +415,10 @@ namespace AirPointer.Panels
             profileSelector1.Selected = true;
             profileSelector2.Selected = false;
 
-            CurrentConfig tmp = CurrentConfig.Instance();
-            tmp.Profile = 0;
+            CurrentConfig config = CurrentConfig.Instance();
+            config.Profile = 0;
             ReloadConfigs();
-            tmp.Save();
+            config.Save();
             this.Apply();
 
         }
@@ -431,10 +431,10 @@ namespace AirPointer.Panels
             profileSelector1.Selected = false;
             profileSelector2.Selected = true;
 
-            CurrentConfig tmp = CurrentConfig.Instance();
-            tmp.Profile = 1;
+            CurrentConfig config = CurrentConfig.Instance();
+            config.Profile = 1;
             ReloadConfigs();
-            tmp.Save();
+            config.Save();
             this.Apply();
 
         }
@@ -925,7 +925,7 @@ namespace AirPointer.Panels
             this.label4.TabIndex = 5;
             this.label4.Tag = "Myriad_Regular_4";
             this.label4.Text = "Import";
-            this.label4.Click += new EventHandler(this.button4_Click);
+            this.label4.Click += new EventHandler(this.label4_Click);
             // 
             // styleSelector07
             // 
