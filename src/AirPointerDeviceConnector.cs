@@ -85,7 +85,7 @@ namespace AirPointer
         private Thread wakeupThread = new Thread(() =>
         {
             System.Diagnostics.Stopwatch lastBroadcast = new System.Diagnostics.Stopwatch();
-            lastBroadcast?.Start();
+            lastBroadcast.Start();
             while (true)
             {
                 // The stopwatch restarts only when a broadcast is sent, which limits broadcasts to
@@ -122,7 +122,7 @@ namespace AirPointer
             {
                 _pointerDevice.IsConnected = bIsConnected;
                 StatusReport?.Invoke(this, new StatusReportArgs(_pointerDevice));
-            };
+            }
         }
 
         /// <summary>
@@ -143,7 +143,6 @@ namespace AirPointer
                     Type = data[AirPointerDevice.AP_REPORT_TYPE_INDEX],
                     Device = _pointerDevice
                 };
-                AirPointerDevice device = _pointerDevice;
 
                 // Report types other than motion and status still raise BufferReport, with Extras
                 // left null.
@@ -181,13 +180,13 @@ namespace AirPointer
                         {
                             // Updates the shared device object in place, so StatusReport listeners
                             // see the new values too. Extras stays null for this type.
-                            device.ParseDeviceInfo(data[AirPointerDevice.AP_REPORT_STATUS_DEVICEINFO_INDEX]);
-                            device.ParsePercentage(data[AirPointerDevice.AP_REPORT_STATUS_PERCENTAGE_INDEX]);
+                            _pointerDevice.ParseDeviceInfo(data[AirPointerDevice.AP_REPORT_STATUS_DEVICEINFO_INDEX]);
+                            _pointerDevice.ParsePercentage(data[AirPointerDevice.AP_REPORT_STATUS_PERCENTAGE_INDEX]);
                             break;
                         }
                 }
                 BufferReport?.Invoke(this, eventArgs);
-            };
+            }
         }
     }
 }

@@ -52,9 +52,9 @@ namespace AirPointer
 		public FrmCustomImageEditor()
 		{
 			InitializeComponent();
-			foreach (Object ct in this.Controls)
+			foreach (Control ct in this.Controls)
 			{
-				Utils.SetCustomFont((Control)ct);
+				Utils.SetCustomFont(ct);
 			}
 
 		}

@@ -108,8 +108,7 @@ namespace AirPointer
             // selected style is not disabled.
             if (selected && CurrentConfig.Instance().SelectedStyle != Constants.STYLE_INDEX_DISABLE)
             {
-                var profileBackground = Resources.img_selected_profile; 
-                pictureBox2.BackgroundImage = profileBackground;
+                pictureBox2.BackgroundImage = Resources.img_selected_profile;
             }
         }
 
@@ -131,8 +130,8 @@ namespace AirPointer
                 // image at (70, 4).
                 int imgWidth = 100;
                 int imgHeight = 100;
-                int wndWidth = (pictureBox2.Width);
-                int wndHeight = (pictureBox2.Height);
+                int wndWidth = pictureBox2.Width;
+                int wndHeight = pictureBox2.Height;
                 int posX = (wndWidth - imgWidth) / 2;
                 int posY = (wndHeight - imgHeight) / 2;
 

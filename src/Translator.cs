@@ -26,7 +26,7 @@ namespace AirPointer
                 {
                     var curLang = CurrentConfig.Instance().UILanguage;
                     var mappedLang = CurrentConfig.LANGUAGE_CODES[curLang];
-                    var matching = from obj in languages.Elements() where obj.Attribute("key").Value.Equals((key)) select obj;
+                    var matching = from obj in languages.Elements() where obj.Attribute("key").Value.Equals(key) select obj;
                     var trans = from obj in matching.Elements() where obj.Name ==mappedLang select obj;
                     return trans.ElementAt(0).Value;
                 }

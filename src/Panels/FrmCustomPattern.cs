@@ -479,7 +479,6 @@ namespace AirPointer.Panels
         private void DisplayAirPointer()
         {
             int style = CurrentConfig.Instance().SelectedStyle;
-            int speed = CurrentConfig.Instance().PointerSpeed;
 
             if (style != Constants.STYLE_INDEX_DISABLE)
             {

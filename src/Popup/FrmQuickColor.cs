@@ -97,7 +97,7 @@ namespace AirPointer.Popup
                 this.startTimeout = Constants.QUICK_SETTING_TIMEOUT;
                 this.tmrClose.Enabled = false;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
 
             }
@@ -215,14 +215,13 @@ namespace AirPointer.Popup
                 this.startTimeout -= this.tmrClose.Interval;
                 // Opacity is the share of the timeout left. With a timeout of 1000 and an interval
                 // of 100 it goes 0.9, 0.8 and so on, and the form closes once 100 or less is left.
-                var opac = this.startTimeout * 1.0 / Constants.QUICK_SETTING_TIMEOUT;
-                this.Opacity = opac;
+                this.Opacity = this.startTimeout * 1.0 / Constants.QUICK_SETTING_TIMEOUT;
                 if (this.startTimeout <= tmrClose.Interval)
                 {
                     this.Close();
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
 
             }

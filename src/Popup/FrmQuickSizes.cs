@@ -156,7 +156,7 @@ namespace AirPointer.Popup
             
             Int32 sysPointerSpeed = CurrentConfig.Instance().PointerSpeed;
             // Integer division: speed 7 gives 14 units per step and speed 10 gives 9.
-            loopStepper = 98 / sysPointerSpeed; ;
+            loopStepper = 98 / sysPointerSpeed;
 
             this.InitUI();
         }
@@ -205,8 +205,7 @@ namespace AirPointer.Popup
             this.startTimeout -= this.tmrClose.Interval;
             // Opacity is the share of the timeout left. The form closes once one interval or less
             // remains, before opacity reaches zero.
-            var opac = this.startTimeout * 1.0 / Constants.QUICK_SETTING_TIMEOUT;
-            this.Opacity = opac;
+            this.Opacity = this.startTimeout * 1.0 / Constants.QUICK_SETTING_TIMEOUT;
             if (this.startTimeout <= tmrClose.Interval)
             {
                 this.Close();
