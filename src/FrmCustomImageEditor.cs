@@ -428,9 +428,9 @@ namespace AirPointer
 			{
 				Directory.CreateDirectory(Path.Combine(Constants.CUSTOMER_CURSOR_DIR, profile.ToString()));
 			}
-			// Writes one file for each template index 4 to 8 of the custom style's row, each 300x300 with
-			// the crop scaled into the fixed rectangle. Settings are applied only after all five
-			// are saved.
+			// Writes one file for each template index 4 to 8 of the custom style's row, each
+			// 300x300 with the crop scaled into the fixed rectangle. Settings are applied only
+			// after all five are saved.
 			for (int i = 4; i <= 8; i++)
 			{
 				Bitmap canvas = new Bitmap(Constants.POINTER_MAP[Constants.STYLE_INDEX_CUSTOM][i], 300, 300);
